@@ -12,7 +12,7 @@ namespace App.Strings
     /// <summary>
     /// Stores a blank of length spaces in the slot of index and returns it; offset goes unused.
     /// </summary>
-    private static string adi(int index, int offset, int length)
+    private static string LoadString(int index, int offset, int length)
     {
       return StringTable.StringCache[index] = new string(' ', length);
     }
